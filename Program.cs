@@ -3,11 +3,12 @@ using System;
 using System.Reflection;
 using UnityEngine;
 
+var update = typeof(testScale).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance);
 foreach (var height in args)
 {
 	var behaviour = new testScale();
 	behaviour.transform.position = new Vector3(0, float.Parse(height), 0);
-	typeof(testScale).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(behaviour, null);
+	update.Invoke(behaviour, null);
 	var scale = behaviour.transform.localScale;
 	Console.WriteLine($"y={height}: scale {scale.x} {scale.y} {scale.z}");
 }
