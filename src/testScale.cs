@@ -12,7 +12,7 @@ public class testScale : MonoBehaviour
 	void Update()
 	{
 		// Uniform scale rises half as fast as height; y=1.8 gives 2.
-		float distance = 1f + (transform.position.y + 0.2f) / 2;
-		transform.localScale = new Vector3(distance,distance,distance);
+		float scale = 1f + (transform.position.y + 0.2f) / 2;
+		transform.localScale = new Vector3(scale,scale,scale);
 	}
 }
